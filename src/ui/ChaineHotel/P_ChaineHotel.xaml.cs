@@ -1,0 +1,239 @@
+using System;
+using System.ComponentModel;
+using System.ServiceModel;
+using System.Threading;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using System.Windows.Threading;
+using Hotel.WPF.HotelWCFSurIIS;
+
+namespace Hotel.WPF.ui.ChaineHotel
+{
+    public partial class P_ChaineHotel : Page
+    {
+        private HotelClient srvService;
+        private Chaine_Hotels ch;
+
+        public P_ChaineHotel()
+        {
+            InitializeComponent();
+            ch = new Chaine_Hotels();
+        }
+
+        private void bt_ajouter_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                // The same instance is reused for every add, so a second add sends the object
+                // already sent by the first, with only its name replaced; an empty box sends an
+                // empty name.
+                ch.Nom_Chzine_Hotel = tb_NomChaineHotel.Text.Trim();
+                srvService = new HotelClient();
+                srvService.Open();
+                int c = srvService.AddChaineHotels(ch);
+                // Any positive count from the service counts as success; zero or less shows the
+                // error box without reloading.
+                if (c > 0)
+                {
+                    MessageBox.Show("La chaine d'hotel [" + ch.Nom_Chzine_Hotel + "] est bien ajoutée", "Ajout Chaine Hotel", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+                    loadListeChaineHotel();
+                }
+                else
+                {
+                    MessageBox.Show("Erreur d'ajout de la chaine d'hotel [" + ch.Nom_Chzine_Hotel + "]", "Ajout Chaine Hotel", MessageBoxButton.OK, MessageBoxImage.Hand);
+                }
+            }
+            catch (Exception f)
+            {
+                MessageBox.Show(f.Message, "Ajout Chaine Hotel", MessageBoxButton.OK, MessageBoxImage.Hand);
+            }
+        }
+
+        private void loadListeChaineHotel()
+        {
+            try
+            {
+                // Queued rather than set directly, so the busy flag goes up on the UI thread even
+                // if this method is reached from another thread.
+                this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate(object c)
+                {
+                    busyTool.IsBusy = true;
+                }), null);
+
+                BackgroundWorker worker = new BackgroundWorker() { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
+                worker.DoWork += (s, args) =>
+                {
+                    writeToBusyTool("Chargement des chaînes d'hotel en cours...");
+                    srvService = new HotelClient();
+                    srvService.Open();
+                    this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate(object c)
+                    {
+                        // The service call runs inside this UI-thread callback, not on the worker;
+                        // the worker only opens the client, so the list fetch itself still blocks
+                        // the UI while the indicator shows.
+                        dg_ChaineHotel.DataContext = srvService.getListChaineHotels();
+                    }), null);
+                };
+                // ReportProgress is never called here, so this handler does not run.
+                worker.ProgressChanged += (s, args) => writeToBusyTool("");
+                // Completion can fire before the queued grid update above has run, so the
+                // indicator may drop just before the grid is filled.
+                worker.RunWorkerCompleted += (s, args) => this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate(object c)
+                {
+                    busyTool.IsBusy = false;
+                }), null);
+                worker.RunWorkerAsync();
+            }
+            catch (Exception g)
+            {
+                MessageBox.Show(g.Message, "Chaine d'hotel", MessageBoxButton.OK, MessageBoxImage.Hand);
+            }
+        }
+
+        private void writeToBusyTool(string message)
+        {
+            this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate(object c)
+            {
+                busyTool.BusyContent = message;
+            }), null);
+        }
+
+        private void gererListeChaineHotel(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                Button button = (Button)sender;
+                // Each row button inherits its row item as DataContext; the button's Name then
+                // picks the action.
+                Chaine_Hotels chaine = button.DataContext as Chaine_Hotels;
+                string name = button.Name;
+                if (name == "affHotelButton")
+                {
+                    // Shows the hotel array carried by the chain object as loaded; it is not
+                    // fetched again, so it reflects the last list load.
+                    dg_hotel.DataContext = chaine.Hotels;
+                }
+                else if (name == "deleteButton")
+                {
+                    string question = "Voulez-vous réellement supprimer la chaîne d'hotel [" + chaine.Nom_Chzine_Hotel + "]?";
+                    if (MessageBox.Show(question, "Suppression", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
+                    {
+                        // Reuses the client left by a load or add when there is one, opening it
+                        // only if it is not already open.
+                        if (srvService == null)
+                        {
+                            srvService = new HotelClient();
+                        }
+                        if (!(srvService.State == CommunicationState.Opened))
+                        {
+                            srvService.Open();
+                        }
+                        int result = srvService.deleteChaineHotels(chaine);
+                        // Only a result of exactly 1 is confirmed to the user, but the list is
+                        // reloaded whatever the result.
+                        if (result == 1)
+                        {
+                            MessageBox.Show("Suppression bien effectuée", "Suppression", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+                        }
+                        loadListeChaineHotel();
+                        // The reload starts a worker that replaces srvService with a new client,
+                        // so this Close may act on that new client rather than the one that did
+                        // the delete.
+                        srvService.Close();
+                    }
+                }
+            }
+            catch (Exception s)
+            {
+                MessageBox.Show(s.Message, "Erreur", MessageBoxButton.OK, MessageBoxImage.Hand);
+            }
+        }
+
+        private void editMenu_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                MenuItem item = (MenuItem)sender;
+                Chaine_Hotels chaine = item.DataContext as Chaine_Hotels;
+            }
+            catch (Exception h)
+            {
+                MessageBox.Show(h.Message, "Erreur", MessageBoxButton.OK, MessageBoxImage.Hand);
+            }
+        }
+
+        private void deleteMenu_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                MenuItem item = (MenuItem)sender;
+                Chaine_Hotels chaine = item.DataContext as Chaine_Hotels;
+                if (MessageBox.Show("Voulez-vous supprimer l'hotel", "Suppression", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
+                {
+                    srvService = new HotelClient();
+                    srvService.Open();
+                    srvService.deleteChaineHotels(chaine);
+                    loadListeChaineHotel();
+                    srvService.Close();
+                }
+            }
+            catch (Exception h)
+            {
+                MessageBox.Show(h.Message, "Erreur", MessageBoxButton.OK, MessageBoxImage.Hand);
+            }
+        }
+
+        private void dg_ChaineHotel_PreviewMouseRightButtonDown(object sender, MouseButtonEventArgs e)
+        {
+        }
+
+        private void Page_Loaded(object sender, RoutedEventArgs e)
+        {
+            // Sizing the indicator to the work area makes its overlay cover the whole screen area,
+            // not just the grid.
+            busyTool.Width = SystemParameters.WorkArea.Width;
+            busyTool.Height = SystemParameters.WorkArea.Height;
+            loadListeChaineHotel();
+        }
+
+        private void dg_hotel_MouseDoubleClick(object sender, MouseButtonEventArgs e)
+        {
+            try
+            {
+                IInputElement over = e.MouseDevice.DirectlyOver;
+                if (over != null && over is FrameworkElement)
+                {
+                    DataGrid grid = sender as DataGrid;
+                    // Only a double-click on content whose direct parent is a cell opens a hotel;
+                    // a click elsewhere clears the selection instead.
+                    if (((FrameworkElement)over).Parent is DataGridCell)
+                    {
+                        // Navigation requires exactly one selected row; with several selected
+                        // nothing opens.
+                        if (grid != null && grid.SelectedItems != null && grid.SelectedItems.Count == 1)
+                        {
+                            Hotels hotel = grid.SelectedItem as Hotels;
+                            // Keeps the new page in W_Hotel.pageEncours before the frame navigates
+                            // to it.
+                            W_Hotel.pageEncours = new Hotel.WPF.ui.Hotelss.P_Hotel(hotel);
+                            W_Hotel.framePage.Navigate(W_Hotel.pageEncours);
+                        }
+                    }
+                    else
+                    {
+                        if (grid != null) grid.SelectedItem = null;
+                    }
+                }
+            }
+            catch (Exception h)
+            {
+                MessageBox.Show(h.Message);
+            }
+        }
+
+        private void gererListeHotel(object sender, RoutedEventArgs e)
+        {
+        }
+    }
+}

@@ -1,0 +1,217 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.ComponentModel;
+using System.Threading;
+using System.Windows.Threading;
+
+#region Ajouter cette ligne
+using System.ServiceModel.Channels;
+using System.ServiceModel;
+using System.Net.Mail;
+using Hotel.WPF.HotelWCFSurIIS;
+using Microsoft.Windows.Controls;
+using Hotel.WPF.outils;
+#endregion
+
+namespace Hotel.WPF.ui.EquipementChambre
+{
+    /// <summary>
+    /// Logique d'interaction pour P_EquipementChambre.xaml
+    /// </summary>
+    public partial class P_EquipementChambre : Page
+
+    {
+        /// <summary>
+        /// Assigned only by the Page_Loaded worker. It is null until then, so an add before loading
+        /// ends in the catch below.
+        /// </summary>
+        HotelClient srvService = null;
+        Liste_Equipements _eqChambre = null;
+
+        public P_EquipementChambre()
+        {
+            InitializeComponent();
+        }
+
+        private void gererListeEquipementChambre(object sender, RoutedEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Sends one new equipment, and reloads the grid only when the service returns a positive
+        /// id.
+        /// </summary>
+        private void bt_add_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                Liste_Equipements eqCh = new Liste_Equipements();
+                // Empty or whitespace-only text becomes an empty description; nothing here rejects
+                // it before sending.
+                eqCh.Description_Equippement = this.tb_description.Text.Trim();   //Description
+
+                // Only a Closed or Closing client is reopened; in any other state the call goes
+                // out as it is.
+                if ((this.srvService.State == CommunicationState.Closed) || (this.srvService.State == CommunicationState.Closing))
+                {
+                    this.srvService.Open();
+                }
+
+                int id = this.srvService.AddListeEquipements(eqCh);
+
+                // Zero or a negative id counts as a failed save, and the grid is left as it was.
+                if (id > 0)
+                {
+                    System.Windows.MessageBox.Show("Enregistrement réussi", "Ajout Equipement pour Chambre", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+                    this.loadListeEquipementChambre();
+                }
+                else
+                {
+                    System.Windows.MessageBox.Show("Erreur d'enresgistrement", "Ajout Equipement pour Chambre", MessageBoxButton.OK, MessageBoxImage.Stop);
+                }
+            }
+            catch (Exception er)
+            {
+                System.Windows.MessageBox.Show(er.Message, "Ajout Equipement pour Chambre", MessageBoxButton.OK, MessageBoxImage.Stop);
+            }
+
+        }
+
+        /// <summary>
+        /// Reloads the grid in the background; the busy indicator stays up until the list has been
+        /// set.
+        /// </summary>
+        private void loadListeEquipementChambre()
+        {
+            try
+            {
+
+                // This is posted rather than run here, so the indicator turns on after this method
+                // returns.
+                this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate(object arg)
+                {
+                    this.busyTool.IsBusy = true;
+
+                }), null);
+
+                BackgroundWorker bw = new BackgroundWorker {WorkerReportsProgress = true, WorkerSupportsCancellation = true};
+                bw.DoWork += delegate
+                {
+                    // DoWork runs on a pool thread, so every UI change goes through the
+                    // dispatcher.
+                    this.writeToBusyTool("Chargement des équipements pour chambre en cours...");
+
+                    if ((this.srvService.State == CommunicationState.Closed) || (this.srvService.State == CommunicationState.Closing))
+                    {
+                        this.writeToBusyTool("Connection au serveur...");
+                        this.srvService.Open();
+                    }
+
+                    // The service call runs inside this delegate on the UI thread; DoWork finishes
+                    // as soon as it is queued.
+                    this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
+                    {
+                        //Chargement de la liste des équipements
+                        this.dg_equipementChambre.DataContext = this.srvService.getListEquipements();
+
+
+                    }), null);
+                };
+
+                bw.ProgressChanged += delegate { this.writeToBusyTool(""); };
+                // Completion is raised after DoWork has queued the grid load, and both posts use
+                // Normal priority, so the indicator hides only after the grid is filled.
+                bw.RunWorkerCompleted += delegate
+                {
+                    this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
+                    {
+                        this.busyTool.IsBusy = false;
+
+                    }), null);
+                };
+
+                // Only setup errors reach the catch below; DoWork errors go to RunWorkerCompleted
+                // instead.
+                bw.RunWorkerAsync();
+            }
+            catch (Exception er)
+            {
+                System.Windows.MessageBox.Show(er.Message, "Equipement pour Chambre", MessageBoxButton.OK, MessageBoxImage.Stop);
+            }
+
+        }
+
+
+        /// <summary>
+        /// Callable from any thread. The text is posted to the UI thread, and messages show in call
+        /// order.
+        /// </summary>
+        private void writeToBusyTool(string message)
+        {
+
+            this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate(object arg)
+            {
+                this.busyTool.BusyContent = message;
+            }), null);
+        }
+
+        private void Page_Loaded(object sender, RoutedEventArgs e)
+        {
+            // Sized to the screen work area rather than to the page's layout size.
+            busyTool.Width = SystemParameters.WorkArea.Width;
+            busyTool.Height = SystemParameters.WorkArea.Height;
+            try
+            {
+
+                this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate(object arg)
+                {
+                    this.busyTool.IsBusy = true;
+
+                }), null);
+
+                BackgroundWorker bw = new BackgroundWorker {WorkerReportsProgress = true, WorkerSupportsCancellation = true};
+                bw.DoWork += delegate
+                {
+                    // Created on the worker thread and read later from the UI thread. Loaded can
+                    // fire again when the page is shown anew, and each time a new client replaces
+                    // the field.
+                    this.srvService = new HotelClient();
+
+                    if ((this.srvService.State == CommunicationState.Closed) || (this.srvService.State == CommunicationState.Closing))
+                    {
+                        this.writeToBusyTool("Connection au serveur...");
+                        this.srvService.Open();
+                    }
+
+                    this.writeToBusyTool("Classement des équipements pour chambre...");
+                    this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
+                    {
+                        //Chargement de la liste des équipements
+                        this.dg_equipementChambre.DataContext = 
+                        this.srvService.getListEquipements();
+
+
+                    }), null);
+                };
+
+                bw.ProgressChanged += delegate { this.writeToBusyTool(""); };
+                bw.RunWorkerCompleted += delegate
+                {
+                    this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
+                    {
+                        this.busyTool.IsBusy = false;
+
+                    }), null);
+                };
+
+                bw.RunWorkerAsync();
+            }
+            catch (Exception er)
+            {
+                System.Windows.MessageBox.Show(er.Message, "", MessageBoxButton.OK, MessageBoxImage.Stop);
+            }
+        }
+        
+    }
+}
