@@ -8,7 +8,7 @@ using Hotel.WPF.ui.Hotelss;
 using Hotel.WPF.ui.Chambre;
 using System.ComponentModel;
 using Hotel.WPF.ui.Client;
-using Hotel.WPF.ui.Caracteristques_de_l_hotel;
+using Hotel.WPF.ui.CaracteristikHotel;
 using Hotel.WPF.HotelWCFSurIIS;
 
 namespace Hotel.WPF

@@ -8,7 +8,7 @@ namespace Hotel.WPF
     /// <summary>
     /// Logique d'interaction pour W_Hotel.xaml
     /// </summary>
-    public partial class W_Hotel : Window
+    public partial class W_Hotel : System.Windows.Controls.Ribbon.RibbonWindow
     {
         /// <summary>
         /// Static reference to the page last shown through this window's menu handlers; each

@@ -1,5 +1,4 @@
 using Microsoft.Windows.Controls;
-using Microsoft.Windows.Controls.Primitives;
 using System;
 using System.ComponentModel;
 using System.ServiceModel;
