@@ -1,6 +1,6 @@
 namespace Hotel.WPF.HotelWCFSurIIS {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="HotelWCFSurIIS.IHotel")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="Hotel.WPF.HotelWCFSurIIS.IHotel")]
     public interface IHotel {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IHotel/AddCaracteristiqueHotels", ReplyAction="http://tempuri.org/IHotel/AddCaracteristiqueHotelsResponse")]
