@@ -81,7 +81,6 @@ namespace Hotel.WPF.ui.Hotelss
                         // finishes.
                         this.loadElementPage();
                         this.loadListeHotel();
-                        setElementPageByHotel();
                     }), null);
                 };
                 // Exceptions thrown inside DoWork reach RunWorkerCompleted through args.Error, not
@@ -206,12 +205,14 @@ namespace Hotel.WPF.ui.Hotelss
                     this.writeToBusyTool("");
                 };
                 // This BeginInvoke is queued at the same Normal priority, after the data callbacks
-                // posted during DoWork, so the indicator clears after they run.
+                // posted during DoWork, so the indicator clears, and the given hotel fills the form
+                // and the room grid, after they run.
                 bgw.RunWorkerCompleted += (s, args) =>
                 {
                     this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, (Action<object>)((c) =>
                         {
                             busyTool.IsBusy = false;
+                            setElementPageByHotel();
                         }), null);
                 };
                 bgw.RunWorkerAsync();
