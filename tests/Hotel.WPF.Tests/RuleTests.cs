@@ -35,11 +35,12 @@ namespace Hotel.WPF.Tests
             srvService.AddChambreHotels(new Chambre_Hotels { Hotel_ID = hotelB, Numero_Chambre = "B1" });
 
             Chaine_Hotels[] chaines = srvService.getListChaineHotels();
-            Hotels hotel = chaines.Single(c => c.ID == chaineA).Hotels.Single();
-            Assert.Equal(hotelA, hotel.ID);
-            Assert.Equal("A1", hotel.Chambre_Hotels.Single().Numero_Chambre);
-            Assert.Equal(hotelB, chaines.Single(c => c.ID == chaineB).Hotels.Single().ID);
-            Assert.Equal("B1", srvService.getListHotel().Single(h => h.ID == hotelB).Chambre_Hotels.Single().Numero_Chambre);
+            Hotels dansA = chaines.Single(c => c.ID == chaineA).Hotels.Single();
+            Hotels dansB = chaines.Single(c => c.ID == chaineB).Hotels.Single();
+            Assert.Equal(hotelA, dansA.ID);
+            Assert.Equal("A1", dansA.Chambre_Hotels.Single().Numero_Chambre);
+            Assert.Equal(hotelB, dansB.ID);
+            Assert.Equal("B1", dansB.Chambre_Hotels.Single().Numero_Chambre);
         }
     }
 }
