@@ -1,4 +1,4 @@
-using Hotel.WPF.ui.Parametrage;
+﻿using Hotel.WPF.ui.Parametrage;
 using System;
 using System.Threading;
 using System.Windows;
@@ -77,9 +77,15 @@ namespace Hotel.WPF
                         Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, new SendOrPostCallback(delegate
                         {
                             this.busyTool.IsBusy = false;
-                            // The client is closed once startup finishes, so no open connection
-                            // remains after the wait indicator is hidden.
-                            this.srvService.Close();
+                            // A failed startup is reported and its client, if any, aborted; otherwise
+                            // the client is closed, so no open connection remains after the wait
+                            // indicator is hidden.
+                            if (args.Error != null)
+                            {
+                                MessageBox.Show(args.Error.Message, "initPage", MessageBoxButton.OK, MessageBoxImage.Error);
+                                if (this.srvService != null) this.srvService.Abort();
+                            }
+                            else this.srvService.Close();
                         }), null);
                         
                     });

@@ -34,9 +34,7 @@ namespace Hotel.WPF
 
         private void mi_param_Click(object sender, RoutedEventArgs e)
         {
-            // This local hides the static pageEncours, so this handler leaves the shared reference
-            // pointing at the previous page.
-            Page pageEncours = new ui.ChaineHotel.P_ChaineHotel();
+            pageEncours = new ui.ChaineHotel.P_ChaineHotel();
             frame1.Navigate(pageEncours);
         }
 

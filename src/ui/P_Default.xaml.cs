@@ -51,10 +51,11 @@ namespace Hotel.WPF.ui
                 });
                 _worker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler((s, args) => writeToBusyTool(""));
                 // This is queued after the tile-building callback at the same priority, so the
-                // overlay stays up until the tiles are added.
+                // overlay stays up until the tiles are added; a failed load is shown.
                 _worker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler((s, args) => this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, new System.Threading.SendOrPostCallback((c) =>
                 {
                     busyTool.IsBusy = false;
+                    if (args.Error != null) System.Windows.MessageBox.Show(args.Error.Message, "", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Error);
 
                 }), null));
                 // Exceptions thrown in DoWork arrive as args.Error, not in this catch.

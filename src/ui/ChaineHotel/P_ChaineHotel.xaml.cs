@@ -32,6 +32,7 @@ namespace Hotel.WPF.ui.ChaineHotel
                 srvService = new HotelClient();
                 srvService.Open();
                 int c = srvService.AddChaineHotels(ch);
+                srvService.Close();
                 // Any positive count from the service counts as success; zero or less shows the
                 // error box without reloading.
                 if (c > 0)
@@ -65,23 +66,25 @@ namespace Hotel.WPF.ui.ChaineHotel
                 worker.DoWork += (s, args) =>
                 {
                     writeToBusyTool("Chargement des chaînes d'hotel en cours...");
-                    srvService = new HotelClient();
-                    srvService.Open();
+                    // The list is fetched on the worker with its own client, closed once done, so
+                    // the UI does not block and srvService is left to the add and delete handlers.
+                    HotelClient client = new HotelClient();
+                    client.Open();
+                    Chaine_Hotels[] liste = client.getListChaineHotels();
+                    client.Close();
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate(object c)
                     {
-                        // The service call runs inside this UI-thread callback, not on the worker;
-                        // the worker only opens the client, so the list fetch itself still blocks
-                        // the UI while the indicator shows.
-                        dg_ChaineHotel.DataContext = srvService.getListChaineHotels();
+                        dg_ChaineHotel.DataContext = liste;
                     }), null);
                 };
                 // ReportProgress is never called here, so this handler does not run.
                 worker.ProgressChanged += (s, args) => writeToBusyTool("");
                 // Completion can fire before the queued grid update above has run, so the
-                // indicator may drop just before the grid is filled.
+                // indicator may drop just before the grid is filled. A failed load is reported.
                 worker.RunWorkerCompleted += (s, args) => this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate(object c)
                 {
                     busyTool.IsBusy = false;
+                    if (args.Error != null) MessageBox.Show(args.Error.Message, "Chaine d'hotel", MessageBoxButton.OK, MessageBoxImage.Hand);
                 }), null);
                 worker.RunWorkerAsync();
             }
@@ -119,9 +122,9 @@ namespace Hotel.WPF.ui.ChaineHotel
                     string question = "Voulez-vous réellement supprimer la chaîne d'hotel [" + chaine.Nom_Chzine_Hotel + "]?";
                     if (MessageBox.Show(question, "Suppression", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
                     {
-                        // Reuses the client left by a load or add when there is one, opening it
-                        // only if it is not already open.
-                        if (srvService == null)
+                        // Reuses the client left by an add or delete while it is still open, else
+                        // takes a new one and opens it.
+                        if (srvService == null || srvService.State != CommunicationState.Opened)
                         {
                             srvService = new HotelClient();
                         }
@@ -136,10 +139,9 @@ namespace Hotel.WPF.ui.ChaineHotel
                         {
                             MessageBox.Show("Suppression bien effectuée", "Suppression", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                         }
-                        loadListeChaineHotel();
-                        // The reload starts a worker that replaces srvService with a new client,
-                        // so this Close may act on that new client rather than the one that did
+                        // The reload uses its own client, so this Close acts on the one that did
                         // the delete.
+                        loadListeChaineHotel();
                         srvService.Close();
                     }
                 }

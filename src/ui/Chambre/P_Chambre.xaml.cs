@@ -63,10 +63,11 @@ namespace Hotel.WPF.ui.Chambre
 
                 };
 
-                // A Closed or Closing proxy is reopened before the call.
-                if (srvService.State == CommunicationState.Closed || srvService.State == CommunicationState.Closing)
+                // A Closed, Closing or Faulted proxy is replaced by a new one before the call.
+                if (srvService.State == CommunicationState.Closed || srvService.State == CommunicationState.Closing || srvService.State == CommunicationState.Faulted)
                 {
-                    srvService.Open();
+                    srvService.Abort();
+                    srvService = new HotelClient();
                 }
                 int resultat = srvService.AddChambreHotels(ch);
                 // Only a result above zero counts as success, and only then is the grid reloaded.
@@ -100,25 +101,30 @@ namespace Hotel.WPF.ui.Chambre
                 bg.DoWork += delegate
                 {
                     writeToBusyTool("Chargement des chambre en cours...");
-                    if (srvService.State == CommunicationState.Closed || srvService.State == CommunicationState.Closing)
+                    if (srvService.State == CommunicationState.Closed || srvService.State == CommunicationState.Closing || srvService.State == CommunicationState.Faulted)
                     {
                         writeToBusyTool("Connection au serveur...");
-                        srvService.Open();
+                        srvService.Abort();
+                        srvService = new HotelClient();
                     }
 
-                    // The grid can only be set on the UI thread, so the fetch and binding are
-                    // posted there.
+                    // The grid can only be set on the UI thread, so only the binding is posted
+                    // there.
+                    Chambre_Hotels[] res = srvService.getListChambreHotels();
                     Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate {
 
-                        Chambre_Hotels[] res = srvService.getListChambreHotels();
                         dg_chambre.DataContext = res;
                     }), null);
                     
                 };
                 bg.ProgressChanged += delegate(object s, ProgressChangedEventArgs args) { writeToBusyTool(""); };
-                // DoWork returns once the fetch is queued, so this Normal post lands after it and
-                // the overlay clears after the grid is filled.
-                bg.RunWorkerCompleted += delegate { this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate { busyTool.IsBusy = false; }), null); };
+                // DoWork returns once the binding is queued, so this Normal post lands after it and
+                // the overlay clears after the grid is filled; a failed load is shown.
+                bg.RunWorkerCompleted += delegate(object s, RunWorkerCompletedEventArgs args) { this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
+                {
+                    busyTool.IsBusy = false;
+                    if (args.Error != null) MessageBox.Show(args.Error.Message, "Chambre", MessageBoxButton.OK, MessageBoxImage.Error);
+                }), null); };
                 bg.RunWorkerAsync();
             }
             catch (Exception BC)
@@ -176,10 +182,10 @@ namespace Hotel.WPF.ui.Chambre
                     writeToBusyTool("Chargement des hotels en cours...");
                     // Hotels, types and statuses are posted in that order at Normal priority, so
                     // they bind in queue order.
+                    Hotels[] res = srvService.getListHotel();
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Normal,
                         new SendOrPostCallback(delegate
                         {
-                            Hotels[] res = srvService.getListHotel();
                             cb_hotelChamb.DataContext = res;
                             // With "ID" as value path, SelectedValue is the ID read when saving
                             // and set when prefilling.
@@ -188,21 +194,23 @@ namespace Hotel.WPF.ui.Chambre
                         }), null);
 
                     writeToBusyTool("Classement des types de chambre...");
+                    var types = srvService.getListRefTypeChambres();
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Normal,
                         new SendOrPostCallback(delegate
                         {
 
-                            cb_typeChamb.DataContext = srvService.getListRefTypeChambres();
+                            cb_typeChamb.DataContext = types;
                             cb_typeChamb.SelectedValuePath = "ID";
                             cb_typeChamb.DisplayMemberPath = "Nom_Type_Chambre";
                         }), null);
 
                     writeToBusyTool("Classement des statuts des chambres...");
+                    var statuts = srvService.getListRefStatutChambres();
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Normal,
                         new SendOrPostCallback(delegate
                         {
 
-                            cb_statutChamb.DataContext = srvService.getListRefStatutChambres();
+                            cb_statutChamb.DataContext = statuts;
                             cb_statutChamb.SelectedValuePath = "ID";
                             cb_statutChamb.DisplayMemberPath = "Nom_Statut_Chambre";
                         }), null);
@@ -210,13 +218,19 @@ namespace Hotel.WPF.ui.Chambre
                     
                 };
                 bg.ProgressChanged += delegate(object s, ProgressChangedEventArgs args) { writeToBusyTool(""); };
-                bg.RunWorkerCompleted += delegate
+                bg.RunWorkerCompleted += delegate(object s, RunWorkerCompletedEventArgs args)
                 {
 
                     // All three list posts were queued before DoWork returned, so this runs after
-                    // them; the prefill sees bound combos.
+                    // them; the prefill sees bound combos. A failed load is shown instead.
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
                         {
+                            if (args.Error != null)
+                            {
+                                busyTool.IsBusy = false;
+                                MessageBox.Show(args.Error.Message, "", MessageBoxButton.OK, MessageBoxImage.Error);
+                                return;
+                            }
                             if (_chambre != null)
                             {
                                 initInfoChambre();

@@ -72,11 +72,17 @@ namespace Hotel.WPF.ui.Hotelss
                 };
                 // RunWorkerCompleted runs on the thread that called RunWorkerAsync, here the UI
                 // thread, and only after srvService has been assigned. The loaders below need
-                // that, because they read its State.
+                // that, because they read its State, so a failed construction is shown instead.
                 bgw.RunWorkerCompleted += (s, args) =>
                 {
                     this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, (Action<object>)((c) =>
                     {
+                        if (args.Error != null)
+                        {
+                            busyTool.IsBusy = false;
+                            MessageBox.Show(args.Error.Message, "", MessageBoxButton.OK, MessageBoxImage.Error);
+                            return;
+                        }
                         // Each loader starts its own worker and clears IsBusy when that worker
                         // finishes.
                         this.loadElementPage();
@@ -110,26 +116,27 @@ namespace Hotel.WPF.ui.Hotelss
                     WorkerReportsProgress = true,
                     WorkerSupportsCancellation = true
                 };
-                // Only Closed or Closing triggers Open; a client still in the Created state is
-                // opened by WCF on its first call.
+                // Only Closed, Closing or Faulted replaces the client; a client still in the
+                // Created state is opened by WCF on its first call.
                 bgw.DoWork += (s, args) =>
                 {
                     //Connexion
-                    if (this.srvService.State == CommunicationState.Closed || this.srvService.State == CommunicationState.Closing)
+                    if (this.srvService.State == CommunicationState.Closed || this.srvService.State == CommunicationState.Closing || this.srvService.State == CommunicationState.Faulted)
                     {
                         this.writeToBusyTool("Connection au serveur...");
-                        this.srvService.Open();
+                        this.srvService.Abort();
+                        this.srvService = new HotelClient();
                     }
 
 
                     //Chagement des pays
                     this.writeToBusyTool("Chargement des pays...");
-                    // Control properties can only be set on the UI thread, so both the service
-                    // call and the binding are queued here. The worker only queues them and posts
-                    // the status text.
+                    // Each list is fetched here on the worker; control properties can only be set
+                    // on the UI thread, so only the binding is queued.
+                    var pays = srvService.getListPays();
                     this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, (Action<object>)((c) =>
                     {
-                        this.cb_pays.DataContext = srvService.getListPays();
+                        this.cb_pays.DataContext = pays;
                         // "ID" makes SelectedValue the record ID, which the add handlers pass to
                         // Convert.ToInt32.
                         cb_pays.SelectedValuePath = "ID";
@@ -140,9 +147,10 @@ namespace Hotel.WPF.ui.Hotelss
 
                     //Chargement de la chaine d'hotels
                     this.writeToBusyTool("Chargement des chaînes d'hotels...");
+                    var chaines = srvService.getListChaineHotels();
                     this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, (Action<object>)((c) =>
                     {
-                        this.cb_chaineHotel.DataContext = srvService.getListChaineHotels();
+                        this.cb_chaineHotel.DataContext = chaines;
                         cb_chaineHotel.SelectedValuePath = "ID";
                         // DisplayMemberPath is resolved by reflection when the items are bound. A
                         // name that is not a property of the item type shows blank entries and
@@ -153,46 +161,51 @@ namespace Hotel.WPF.ui.Hotelss
 
                     //Classement des hotels
                     this.writeToBusyTool("Classement des hotels...");
+                    var classements = srvService.getListRefClassementEtoiles();
                     this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, (Action<object>)((c) =>
                     {
-                        this.cb_classement.DataContext = srvService.getListRefClassementEtoiles();
+                        this.cb_classement.DataContext = classements;
                         cb_classement.SelectedValuePath = "ID";
                         cb_classement.DisplayMemberPath = "code_Classement_etoile";
                     }), null);
 
                     //Classement des caracteristiques d'Hotels
                     this.writeToBusyTool("Caractéristiques des hotels...");
+                    var caracteristiques = srvService.getListRefCaracteristiqueHotels();
                     this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, (Action<object>)((c) =>
                     {
                         // The grid generates its columns from the item type.
-                        this.dg_refCaractHotel.DataContext = srvService.getListRefCaracteristiqueHotels();
+                        this.dg_refCaractHotel.DataContext = caracteristiques;
                     }), null);
 
 
                     //Classement des chambres
                     this.writeToBusyTool("Classement des chambres...");
+                    var chambres = srvService.getListChambreHotels();
                     this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, (Action<object>)((c) =>
                     {
                         // The room grid is also assigned by setElementPageByHotel and
                         // loadListeChambre; whichever assignment runs last decides what it shows.
-                        this.dg_chambre.DataContext = srvService.getListChambreHotels();
+                        this.dg_chambre.DataContext = chambres;
                        
                     }), null);
 
                     //Classement des types de chambre
                     this.writeToBusyTool("Classement des types de chambre...");
+                    var types = srvService.getListRefTypeChambres();
                     this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, (Action<object>)((c) =>
                     {
-                        this.cb_typeChamb.DataContext = srvService.getListRefTypeChambres();
+                        this.cb_typeChamb.DataContext = types;
                         cb_typeChamb.SelectedValuePath = "ID";
                         cb_typeChamb.DisplayMemberPath = "Nom_Type_Chambre";
                     }), null);
 
                     //Classement des statuts des chambres
                     this.writeToBusyTool("Classement des statuts des chambres...");
+                    var statuts = srvService.getListRefStatutChambres();
                     this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, (Action<object>)((c) =>
                     {
-                        this.cb_statutChamb.DataContext = srvService.getListRefStatutChambres();
+                        this.cb_statutChamb.DataContext = statuts;
                         cb_statutChamb.SelectedValuePath = "ID";
                         cb_statutChamb.DisplayMemberPath = "Nom_Statut_Chambre";
                     }), null);
@@ -212,6 +225,7 @@ namespace Hotel.WPF.ui.Hotelss
                     this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, (Action<object>)((c) =>
                         {
                             busyTool.IsBusy = false;
+                            if (args.Error != null) MessageBox.Show(args.Error.Message, "Erreur", MessageBoxButton.OK, MessageBoxImage.Error);
                             setElementPageByHotel();
                         }), null);
                 };
@@ -295,9 +309,10 @@ namespace Hotel.WPF.ui.Hotelss
                 this.hotel.Fax = tb_fax.Text.Trim();
                 this.hotel.Url_Hotel = tb_siteweb.Text.Trim();
                 
-                if (this.srvService.State == CommunicationState.Closed || this.srvService.State == CommunicationState.Closing)
+                if (this.srvService.State == CommunicationState.Closed || this.srvService.State == CommunicationState.Closing || this.srvService.State == CommunicationState.Faulted)
                 {
-                    this.srvService.Open();
+                    this.srvService.Abort();
+                    this.srvService = new HotelClient();
                 }
 
                 // Runs synchronously on the UI thread. A result above 0 counts as saved; 0 or less
@@ -344,17 +359,18 @@ namespace Hotel.WPF.ui.Hotelss
 
                     this.writeToBusyTool("Chargement des hotels en cours...");
                     //Connexion
-                    if (this.srvService.State == CommunicationState.Closed || this.srvService.State == CommunicationState.Closing)
+                    if (this.srvService.State == CommunicationState.Closed || this.srvService.State == CommunicationState.Closing || this.srvService.State == CommunicationState.Faulted)
                     {
                         this.writeToBusyTool("Connection au serveur...");
-                        this.srvService.Open();
+                        this.srvService.Abort();
+                        this.srvService = new HotelClient();
                     }
 
+                    // One list instance feeds both the grid and the combo, so they always show
+                    // the same hotels.
+                    var lst = this.srvService.getListHotel();
                     this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, (Action<object>)((c) =>
                         {
-                            // One list instance feeds both the grid and the combo, so they always
-                            // show the same hotels.
-                            var lst = this.srvService.getListHotel();
                             dg_hotel.DataContext = lst;
                             this.cb_hotelChamb.DataContext = lst;
                             cb_hotelChamb.SelectedValuePath = "ID";
@@ -372,6 +388,7 @@ namespace Hotel.WPF.ui.Hotelss
                     this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, (Action<object>)((c) =>
                         {
                             busyTool.IsBusy = false;
+                            if (args.Error != null) MessageBox.Show(args.Error.Message, "Hotel", MessageBoxButton.OK, MessageBoxImage.Error);
                         }), null);
                 };
                 bgw.RunWorkerAsync();
@@ -408,9 +425,10 @@ namespace Hotel.WPF.ui.Hotelss
                 chambHot.Notes_Additionnelles = tb_noteAddiChamb.Text.Trim();
 
 
-                if (this.srvService.State == CommunicationState.Closed || this.srvService.State == CommunicationState.Closing)
+                if (this.srvService.State == CommunicationState.Closed || this.srvService.State == CommunicationState.Closing || this.srvService.State == CommunicationState.Faulted)
                 {
-                    this.srvService.Open();
+                    this.srvService.Abort();
+                    this.srvService = new HotelClient();
                 }
 
                 int enregOK = this.srvService.AddChambreHotels(chambHot);
@@ -455,15 +473,16 @@ namespace Hotel.WPF.ui.Hotelss
 
                     this.writeToBusyTool("Chargement des chambre en cours...");
                     //Connexion
-                    if (this.srvService.State == CommunicationState.Closed || this.srvService.State == CommunicationState.Closing)
+                    if (this.srvService.State == CommunicationState.Closed || this.srvService.State == CommunicationState.Closing || this.srvService.State == CommunicationState.Faulted)
                     {
                         this.writeToBusyTool("Connection au serveur...");
-                        this.srvService.Open();
+                        this.srvService.Abort();
+                        this.srvService = new HotelClient();
                     }
 
+                    var lst = this.srvService.getListChambreHotels();
                     this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, (Action<object>)((c) =>
                     {
-                        var lst = this.srvService.getListChambreHotels();
                         dg_chambre.DataContext = lst;
 
                     }), null);
@@ -479,6 +498,7 @@ namespace Hotel.WPF.ui.Hotelss
                     this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, (Action<object>)((c) =>
                     {
                         busyTool.IsBusy = false;
+                        if (args.Error != null) MessageBox.Show(args.Error.Message, "Chambre", MessageBoxButton.OK, MessageBoxImage.Error);
                     }), null);
                 };
                 bgw.RunWorkerAsync();

@@ -60,9 +60,16 @@ namespace Hotel.WPF.ui.Hotelss
                 worker.RunWorkerCompleted += (s, args) =>
                     {
                         // Both loaders need srvService, which exists only once DoWork has
-                        // finished, so they start here rather than in Window_Loaded.
+                        // finished, so they start here rather than in Window_Loaded; if it
+                        // failed, the error is shown instead.
                         this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback((c) =>
                         {
+                            if (args.Error != null)
+                            {
+                                busyTool.IsBusy = false;
+                                MessageBox.Show(args.Error.Message, "", MessageBoxButton.OK, MessageBoxImage.Error);
+                                return;
+                            }
                             loadElementPage();
                             loadListeHotel();
                         }), null);                      
@@ -90,21 +97,21 @@ namespace Hotel.WPF.ui.Hotelss
                     };
                     worker.DoWork += (s, args) =>
                     {
-                        // Open is synchronous and the loads are posted only after it returns, so
-                        // they find the client open. A client still in the Created state is not
-                        // opened here; WCF opens it on its first call.
-                        if (srvService.State == CommunicationState.Closed || srvService.State == CommunicationState.Closing)
+                        // A Closed, Closing or Faulted client is replaced by a new one. A client in
+                        // the Created state is not opened here; WCF opens it on its first call.
+                        if (srvService.State == CommunicationState.Closed || srvService.State == CommunicationState.Closing || srvService.State == CommunicationState.Faulted)
                         {
                             writeToBusyTool("Connection au serveur...");
-                            srvService.Open();
+                            srvService.Abort();
+                            srvService = new HotelWCFSurIIS.HotelClient();
                         }
                         writeToBusyTool("Chargement des pays...");
+                        var pays = srvService.getListPays();
                         this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback((c) =>
                         {
-                            // Each service call runs here on the UI thread and blocks it until it
-                            // returns, because DoWork only queues this lambda. The posts run in
-                            // order, so each status text shows just before its own load.
-                            cb_pays.DataContext = srvService.getListPays();
+                            // Each list is fetched on the worker and only bound here on the UI
+                            // thread. The posts run in order, after their status texts.
+                            cb_pays.DataContext = pays;
                             // Setting DataContext fills the combo because its ItemsSource is bound
                             // to {Binding}. The add handlers convert SelectedValue with
                             // Convert.ToInt32, so "ID" must name an integer property.
@@ -113,43 +120,49 @@ namespace Hotel.WPF.ui.Hotelss
                         }), null);
 
                         writeToBusyTool("Chargement des chaînes d'hotels...");
+                        var chaines = srvService.getListChaineHotels();
                         this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback((c) =>
                         {
-                            cb_chaineHotel.DataContext = srvService.getListChaineHotels();
+                            cb_chaineHotel.DataContext = chaines;
                             cb_chaineHotel.SelectedValuePath = "ID";
                             cb_chaineHotel.DisplayMemberPath = "Nom_Chzine_Hotel";
                         }), null);
 
                         writeToBusyTool("Classement des hotels...");
+                        var classements = srvService.getListRefClassementEtoiles();
                         this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback((c) =>
                         {
-                            cb_classement.DataContext = srvService.getListRefClassementEtoiles();
+                            cb_classement.DataContext = classements;
                             cb_classement.SelectedValuePath = "ID";
                             cb_classement.DisplayMemberPath = "code_Classement_etoile";
                         }), null);
 
                         writeToBusyTool("Caractéristiques des hotels...");
+                        var caracteristiques = srvService.getListRefCaracteristiqueHotels();
                         this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback((c) =>
                         {
-                           dg_refCaractHotel.DataContext = srvService.getListRefCaracteristiqueHotels();
+                           dg_refCaractHotel.DataContext = caracteristiques;
                         }), null);
 
                         writeToBusyTool("Classement des chambres...");
+                        var chambres = srvService.getListChambreHotels();
                         this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback((c) =>
                         {
-                            dg_chambre.DataContext = srvService.getListChambreHotels();
+                            dg_chambre.DataContext = chambres;
                         }), null);
                         writeToBusyTool("Classement des types de chambre...");
+                        var types = srvService.getListRefTypeChambres();
                         this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback((c) =>
                         { 
-                           cb_typeChamb.DataContext = srvService.getListRefTypeChambres();
+                           cb_typeChamb.DataContext = types;
                             cb_typeChamb.SelectedValuePath = "ID";
                             cb_typeChamb.DisplayMemberPath = "Nom_Type_Chambre";
                         }), null);
                         writeToBusyTool("Classement des statuts des chambres...");
+                        var statuts = srvService.getListRefStatutChambres();
                         this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback((c) =>
                         {
-                            cb_statutChamb.DataContext = srvService.getListRefStatutChambres();
+                            cb_statutChamb.DataContext = statuts;
                             cb_statutChamb.SelectedValuePath = "ID";
                             cb_statutChamb.DisplayMemberPath = "Nom_Statut_Chambre";
                         }), null);
@@ -165,6 +178,7 @@ namespace Hotel.WPF.ui.Hotelss
                                 // This post is queued after the loads that DoWork posted, so the
                                 // indicator clears only once they have run.
                                 busyTool.IsBusy = false;
+                                if (args.Error != null) MessageBox.Show(args.Error.Message, "Erreur", MessageBoxButton.OK, MessageBoxImage.Error);
                             }), null);                           
                         };
 
@@ -212,9 +226,10 @@ namespace Hotel.WPF.ui.Hotelss
                
                     // This runs on the UI thread, so the window is blocked until AddHotels
                     // returns.
-                    if (srvService.State == CommunicationState.Closed || srvService.State == CommunicationState.Closing)
+                    if (srvService.State == CommunicationState.Closed || srvService.State == CommunicationState.Closing || srvService.State == CommunicationState.Faulted)
                     {
-                        srvService.Open();
+                        srvService.Abort();
+                        srvService = new HotelWCFSurIIS.HotelClient();
                     }
                     int res = srvService.AddHotels(hotel);
                     // Only a positive result counts as success; zero or a negative value shows the
@@ -253,14 +268,15 @@ namespace Hotel.WPF.ui.Hotelss
                   worker.DoWork += (s, args) =>
                   {
                       writeToBusyTool("Chargement des hotels en cours...");
-                      if (srvService.State == CommunicationState.Closed || srvService.State == CommunicationState.Closing)
+                      if (srvService.State == CommunicationState.Closed || srvService.State == CommunicationState.Closing || srvService.State == CommunicationState.Faulted)
                       {
                           writeToBusyTool("Connection au serveur...");
-                          srvService.Open();
+                          srvService.Abort();
+                          srvService = new HotelWCFSurIIS.HotelClient();
                       }
+                      HotelWCFSurIIS.Hotels[] lstHotel = srvService.getListHotel();
                       this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback((c) =>
                       {
-                           HotelWCFSurIIS.Hotels[] lstHotel = srvService.getListHotel();
                           dg_hotel.DataContext = lstHotel;
                           // The same array feeds the hotel grid and the room form's hotel combo,
                           // so a newly added hotel becomes selectable for rooms after this reload.
@@ -278,6 +294,7 @@ namespace Hotel.WPF.ui.Hotelss
                           this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback((c) =>
                           {
                               busyTool.IsBusy = false;
+                              if (args.Error != null) MessageBox.Show(args.Error.Message, "Hotel", MessageBoxButton.OK, MessageBoxImage.Error);
                           }), null);
                       };
 
@@ -307,9 +324,10 @@ namespace Hotel.WPF.ui.Hotelss
                 ch.description_chambre = tb_descChamb.Text.Trim();
                 ch.Notes_Additionnelles = tb_noteAddiChamb.Text.Trim();
                   
-                if (srvService.State == CommunicationState.Closed || srvService.State == CommunicationState.Closing)
+                if (srvService.State == CommunicationState.Closed || srvService.State == CommunicationState.Closing || srvService.State == CommunicationState.Faulted)
                 {
-                    srvService.Open();
+                    srvService.Abort();
+                    srvService = new HotelWCFSurIIS.HotelClient();
                 }
                 int res = srvService.AddChambreHotels(ch);
                 if (res > 0)
@@ -347,16 +365,15 @@ namespace Hotel.WPF.ui.Hotelss
                 worker.DoWork += (s, args) =>
                 {
                     writeToBusyTool("Chargement des chambre en cours...");
-                    if (srvService.State == CommunicationState.Closed || srvService.State == CommunicationState.Closing)
+                    if (srvService.State == CommunicationState.Closed || srvService.State == CommunicationState.Closing || srvService.State == CommunicationState.Faulted)
                     {
                         writeToBusyTool("Connection au serveur...");
-                        srvService.Open();
+                        srvService.Abort();
+                        srvService = new HotelWCFSurIIS.HotelClient();
                     }
+                    HotelWCFSurIIS.Chambre_Hotels[] chamb = srvService.getListChambreHotels();
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback((c) =>
                     {
-                        // The room list is fetched on the UI thread when this post runs, not on
-                        // the worker.
-                        HotelWCFSurIIS.Chambre_Hotels[] chamb = srvService.getListChambreHotels();
                         dg_chambre.DataContext = chamb;
                         
                     }), null);
@@ -370,6 +387,7 @@ namespace Hotel.WPF.ui.Hotelss
                         this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback((c) =>
                         {
                             busyTool.IsBusy = false;
+                            if (args.Error != null) MessageBox.Show(args.Error.Message, "Chambre", MessageBoxButton.OK, MessageBoxImage.Error);
                         }), null);
                     };
 
