@@ -41,23 +41,29 @@ namespace Hotel.WPF.ui.CaracteristikHotel
                 worker.DoWork += (s, args) =>
                 {
                     writeToBusyTool("Chargement des caractéristiques d'hotel...");
-                    // A new client is in the Created state, not Closed, so the first load skips
-                    // Open and the service call opens the channel itself. A Faulted client is not
-                    // reopened here.
-                    if (srvService.State == CommunicationState.Closed || srvService.State == CommunicationState.Closing)
+                    // A new client is in the Created state, not Closed, so the first load keeps it
+                    // and the service call opens the channel itself. A Closed, Closing or Faulted
+                    // client is replaced.
+                    if (srvService.State == CommunicationState.Closed || srvService.State == CommunicationState.Closing || srvService.State == CommunicationState.Faulted)
                     {
                         writeToBusyTool("Connection au serveur...");
-                        srvService.Open();
+                        srvService.Abort();
+                        srvService = new HotelClient();
                     }
+                    var caracteristiques = srvService.getListRefCaracteristiqueHotels();
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
                     {
-                        // Runs on the UI thread, because the call sits inside the dispatcher
-                        // delegate.
-                        dg_refCaractHotel.DataContext = srvService.getListRefCaracteristiqueHotels();
+                        // Only the binding runs on the UI thread; the list was fetched on the
+                        // worker.
+                        dg_refCaractHotel.DataContext = caracteristiques;
                     }), null);
                 };
                 worker.ProgressChanged += (s, args) => writeToBusyTool("");
-                worker.RunWorkerCompleted += (s, args) => this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate { busyTool.IsBusy = false; }), null);
+                worker.RunWorkerCompleted += (s, args) => this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
+                {
+                    busyTool.IsBusy = false;
+                    if (args.Error != null) MessageBox.Show(args.Error.Message, "Caractéristique Hotel", MessageBoxButton.OK, MessageBoxImage.Error);
+                }), null);
                 worker.RunWorkerAsync();
             }
             catch (Exception ex)
@@ -79,9 +85,10 @@ namespace Hotel.WPF.ui.CaracteristikHotel
                 Ref_Caracteristique_Hotels caract = new Ref_Caracteristique_Hotels();
                 caract.Code_Caracteristique = tb_codeCaracHotel.Text.Trim();
                 caract.Description_Caracterisque = tb_descCaractHotel.Text.Trim();
-                if (srvService.State == CommunicationState.Closed || srvService.State == CommunicationState.Closing)
+                if (srvService.State == CommunicationState.Closed || srvService.State == CommunicationState.Closing || srvService.State == CommunicationState.Faulted)
                 {
-                    srvService.Open();
+                    srvService.Abort();
+                    srvService = new HotelClient();
                 }
                 int resultat = srvService.AddRefCaracteristiqueHotels(caract);
                 if (resultat > 0)
@@ -118,8 +125,17 @@ namespace Hotel.WPF.ui.CaracteristikHotel
                 };
                 worker.ProgressChanged += (s, args) => writeToBusyTool("");
                 // The list load is chained after construction, so loadListeRefCaractHotel never
-                // sees a null client. The busy flag stays set through both steps.
-                worker.RunWorkerCompleted += (s, args) => this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate { loadListeRefCaractHotel(); }), null);
+                // sees a null client: a failed construction is shown instead. The busy flag stays
+                // set through both steps.
+                worker.RunWorkerCompleted += (s, args) => this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
+                {
+                    if (args.Error != null)
+                    {
+                        busyTool.IsBusy = false;
+                        MessageBox.Show(args.Error.Message, "", MessageBoxButton.OK, MessageBoxImage.Error);
+                    }
+                    else loadListeRefCaractHotel();
+                }), null);
                 worker.RunWorkerAsync();
             }
             catch (Exception ex)

@@ -51,11 +51,12 @@ namespace Hotel.WPF.ui.EquipementChambre
                 // it before sending.
                 eqCh.Description_Equippement = this.tb_description.Text.Trim();   //Description
 
-                // Only a Closed or Closing client is reopened; in any other state the call goes
-                // out as it is.
-                if ((this.srvService.State == CommunicationState.Closed) || (this.srvService.State == CommunicationState.Closing))
+                // A Closed, Closing or Faulted client is replaced by a new one; in any other state
+                // the call goes out as it is.
+                if ((this.srvService.State == CommunicationState.Closed) || (this.srvService.State == CommunicationState.Closing) || (this.srvService.State == CommunicationState.Faulted))
                 {
-                    this.srvService.Open();
+                    this.srvService.Abort();
+                    this.srvService = new HotelClient();
                 }
 
                 int id = this.srvService.AddListeEquipements(eqCh);
@@ -102,18 +103,20 @@ namespace Hotel.WPF.ui.EquipementChambre
                     // dispatcher.
                     this.writeToBusyTool("Chargement des équipements pour chambre en cours...");
 
-                    if ((this.srvService.State == CommunicationState.Closed) || (this.srvService.State == CommunicationState.Closing))
+                    if ((this.srvService.State == CommunicationState.Closed) || (this.srvService.State == CommunicationState.Closing) || (this.srvService.State == CommunicationState.Faulted))
                     {
                         this.writeToBusyTool("Connection au serveur...");
-                        this.srvService.Open();
+                        this.srvService.Abort();
+                        this.srvService = new HotelClient();
                     }
 
-                    // The service call runs inside this delegate on the UI thread; DoWork finishes
-                    // as soon as it is queued.
+                    // The list is fetched here on the worker; only the binding is queued to the UI
+                    // thread.
+                    var equipements = this.srvService.getListEquipements();
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
                     {
                         //Chargement de la liste des équipements
-                        this.dg_equipementChambre.DataContext = this.srvService.getListEquipements();
+                        this.dg_equipementChambre.DataContext = equipements;
 
 
                     }), null);
@@ -121,12 +124,14 @@ namespace Hotel.WPF.ui.EquipementChambre
 
                 bw.ProgressChanged += delegate { this.writeToBusyTool(""); };
                 // Completion is raised after DoWork has queued the grid load, and both posts use
-                // Normal priority, so the indicator hides only after the grid is filled.
-                bw.RunWorkerCompleted += delegate
+                // Normal priority, so the indicator hides only after the grid is filled. A failed
+                // load is shown.
+                bw.RunWorkerCompleted += delegate(object s, RunWorkerCompletedEventArgs args)
                 {
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
                     {
                         this.busyTool.IsBusy = false;
+                        if (args.Error != null) System.Windows.MessageBox.Show(args.Error.Message, "Equipement pour Chambre", MessageBoxButton.OK, MessageBoxImage.Stop);
 
                     }), null);
                 };
@@ -185,22 +190,23 @@ namespace Hotel.WPF.ui.EquipementChambre
                     }
 
                     this.writeToBusyTool("Classement des équipements pour chambre...");
+                    var equipements = this.srvService.getListEquipements();
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
                     {
                         //Chargement de la liste des équipements
-                        this.dg_equipementChambre.DataContext = 
-                        this.srvService.getListEquipements();
+                        this.dg_equipementChambre.DataContext = equipements;
 
 
                     }), null);
                 };
 
                 bw.ProgressChanged += delegate { this.writeToBusyTool(""); };
-                bw.RunWorkerCompleted += delegate
+                bw.RunWorkerCompleted += delegate(object s, RunWorkerCompletedEventArgs args)
                 {
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
                     {
                         this.busyTool.IsBusy = false;
+                        if (args.Error != null) System.Windows.MessageBox.Show(args.Error.Message, "", MessageBoxButton.OK, MessageBoxImage.Stop);
 
                     }), null);
                 };

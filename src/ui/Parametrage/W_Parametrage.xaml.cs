@@ -52,9 +52,10 @@ namespace Hotel.WPF.ui.Parametrage
                 statutChambre.Description_Statut_Chambre = tb_descStatutChamb.Text.Trim();
                 //DC
                 if (srvService.State == CommunicationState.Closed ||
-                srvService.State == CommunicationState.Closing)
+                srvService.State == CommunicationState.Closing || srvService.State == CommunicationState.Faulted)
                 {
-                    srvService.Open();
+                    srvService.Abort();
+                    srvService = new HotelClient();
                 }
                 int r = srvService.AddRefStatutChambres(statutChambre);
                 // A positive result counts as saved; zero or a negative value shows the error box.
@@ -110,9 +111,10 @@ namespace Hotel.WPF.ui.Parametrage
                 }
                 //DC
                 if (srvService.State == CommunicationState.Closed ||
-               srvService.State == CommunicationState.Closing)
+               srvService.State == CommunicationState.Closing || srvService.State == CommunicationState.Faulted)
                 {
-                    srvService.Open();
+                    srvService.Abort();
+                    srvService = new HotelClient();
                 }
 
                 int r = srvService.AddRefTypeChambres(typechambre);
@@ -149,9 +151,10 @@ namespace Hotel.WPF.ui.Parametrage
 
                 //DC
                 if (srvService.State == CommunicationState.Closed ||
-               srvService.State == CommunicationState.Closing)
+               srvService.State == CommunicationState.Closing || srvService.State == CommunicationState.Faulted)
                 {
-                    srvService.Open();
+                    srvService.Abort();
+                    srvService = new HotelClient();
                 }
 
                 int r = srvService.AddRefCaracteristiqueHotels(carctHotel);
@@ -198,17 +201,18 @@ namespace Hotel.WPF.ui.Parametrage
                      this.writeToBusyTool("Chargement des caractéristiques d'hotel...");
                      //DC
                      if (srvService.State == CommunicationState.Closed ||
-                     srvService.State == CommunicationState.Closing)
+                     srvService.State == CommunicationState.Closing || srvService.State == CommunicationState.Faulted)
                      {
                          this.writeToBusyTool("Connection au serveur...");
-                         srvService.Open();
+                         srvService.Abort();
+                         srvService = new HotelClient();
                      }
-                     // The list request is made inside this dispatched delegate, so it runs on the
-                     // UI thread when the delegate executes; only opening the client and the busy
-                     // messages run on the worker thread.
+                     // The list request is made here on the worker thread; only the binding is
+                     // dispatched to the UI thread.
+                     var caracteristiques = srvService.getListRefCaracteristiqueHotels();
                      this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
                      {
-                         dg_refCaractHotel.DataContext = srvService.getListRefCaracteristiqueHotels();
+                         dg_refCaractHotel.DataContext = caracteristiques;
                      }), null);
                      //Fin DC
                  };
@@ -226,6 +230,7 @@ namespace Hotel.WPF.ui.Parametrage
                      this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
                      {
                          busyTool.IsBusy = false;
+                         if (args.Error != null) MessageBox.Show(args.Error.Message, "Caractéristique Hotel", MessageBoxButton.OK, MessageBoxImage.Error);
                      }), null);
                  };
                  //Once we call this, everything we put into mkArborescence DoWork 

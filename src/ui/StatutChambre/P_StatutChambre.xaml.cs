@@ -50,11 +50,12 @@ namespace Hotel.WPF.ui.StatutChambre
                 // Empty boxes give empty strings; no check is made here before sending.
                 statutCh.Description_Statut_Chambre = this.tb_description.Text.Trim();   //Description
 
-                // Only a Closed or Closing client is reopened; in any other state the call goes
-                // out as it is.
-                if ((this.srvService.State == CommunicationState.Closed) || (this.srvService.State == CommunicationState.Closing))
+                // A Closed, Closing or Faulted client is replaced by a new one; in any other state
+                // the call goes out as it is.
+                if ((this.srvService.State == CommunicationState.Closed) || (this.srvService.State == CommunicationState.Closing) || (this.srvService.State == CommunicationState.Faulted))
                 {
-                    this.srvService.Open();
+                    this.srvService.Abort();
+                    this.srvService = new HotelClient();
                 }
 
                 int id = this.srvService.AddRefStatutChambres(statutCh);
@@ -101,18 +102,19 @@ namespace Hotel.WPF.ui.StatutChambre
                     // dispatcher.
                     this.writeToBusyTool("Chargement des statuts de chambre en cours...");
 
-                    if ((this.srvService.State == CommunicationState.Closed) || (this.srvService.State == CommunicationState.Closing))
+                    if ((this.srvService.State == CommunicationState.Closed) || (this.srvService.State == CommunicationState.Closing) || (this.srvService.State == CommunicationState.Faulted))
                     {
                         this.writeToBusyTool("Connection au serveur...");
-                        this.srvService.Open();
+                        this.srvService.Abort();
+                        this.srvService = new HotelClient();
                     }
 
-                    // The service call runs inside this delegate on the UI thread; DoWork finishes
-                    // as soon as it is queued.
+                    // The list is fetched here on the worker; only the binding is queued to the UI
+                    // thread.
+                    Ref_Statut_Chambres[] _ListStatut = this.srvService.getListRefStatutChambres();
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
                     {
                         //Chargement de la liste des statuts
-                        Ref_Statut_Chambres[] _ListStatut = this.srvService.getListRefStatutChambres();
                         this.dg_statutChambre.DataContext = _ListStatut;
 
 
@@ -121,12 +123,14 @@ namespace Hotel.WPF.ui.StatutChambre
 
                 bw.ProgressChanged += delegate { this.writeToBusyTool(""); };
                 // Completion is raised after DoWork has queued the grid load, and both posts use
-                // Normal priority, so the indicator hides only after the grid is filled.
-                bw.RunWorkerCompleted += delegate
+                // Normal priority, so the indicator hides only after the grid is filled. A failed
+                // load is shown.
+                bw.RunWorkerCompleted += delegate(object s, RunWorkerCompletedEventArgs args)
                 {
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
                     {
                         this.busyTool.IsBusy = false;
+                        if (args.Error != null) System.Windows.MessageBox.Show(args.Error.Message, "Chambre", MessageBoxButton.OK, MessageBoxImage.Stop);
 
                     }), null);
                 };
@@ -178,22 +182,23 @@ namespace Hotel.WPF.ui.StatutChambre
                     this.srvService = new HotelClient();
 
                     this.writeToBusyTool("Chargement des statuts des chambres...");
+                    var statuts = this.srvService.getListRefStatutChambres();
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
                     {
                         //Chargement de la liste des statuts
-                        this.dg_statutChambre.DataContext = 
-                        this.srvService.getListRefStatutChambres();
+                        this.dg_statutChambre.DataContext = statuts;
 
 
                     }), null);
                 };
 
                 bw.ProgressChanged += delegate { this.writeToBusyTool(""); };
-                bw.RunWorkerCompleted += delegate
+                bw.RunWorkerCompleted += delegate(object s, RunWorkerCompletedEventArgs args)
                 {
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
                     {
                         this.busyTool.IsBusy = false;
+                        if (args.Error != null) System.Windows.MessageBox.Show(args.Error.Message, "", MessageBoxButton.OK, MessageBoxImage.Stop);
 
                     }), null);
                 };

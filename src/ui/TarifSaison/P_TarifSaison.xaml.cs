@@ -40,10 +40,11 @@ namespace Hotel.WPF.ui.TarifSaison
                  // message and nothing is saved.
                  novTarif.Date_Debut_Saison = dateDebut.SelectedDate.Value;
                  novTarif.Date_Fin_Saison = dateFin.SelectedDate.Value;
-                 // Only Closed and Closing reopen the client; any other state is used as it is.
-                 if (srvService.State == System.ServiceModel.CommunicationState.Closed || srvService.State == System.ServiceModel.CommunicationState.Closing)
+                 // A Closed, Closing or Faulted client is replaced; any other state is used as it is.
+                 if (srvService.State == System.ServiceModel.CommunicationState.Closed || srvService.State == System.ServiceModel.CommunicationState.Closing || srvService.State == System.ServiceModel.CommunicationState.Faulted)
                  {
-                     srvService.Open();
+                     srvService.Abort();
+                     srvService = new HotelClient();
                  }
                  int res = srvService.AddTarifSaisons(novTarif);
                  // The service result counts as success only above zero; zero or negative shows
@@ -91,16 +92,18 @@ namespace Hotel.WPF.ui.TarifSaison
                 worker.DoWork += delegate(object s, DoWorkEventArgs args)
                 {
                     writeToBusyTool("Chargement des tarifs de saision en cours...");
-                    if (srvService.State == System.ServiceModel.CommunicationState.Closed || srvService.State == System.ServiceModel.CommunicationState.Closing)
+                    if (srvService.State == System.ServiceModel.CommunicationState.Closed || srvService.State == System.ServiceModel.CommunicationState.Closing || srvService.State == System.ServiceModel.CommunicationState.Faulted)
                     {
                         writeToBusyTool("Connection au serveur...");
-                        srvService.Open();
+                        srvService.Abort();
+                        srvService = new HotelClient();
                     }
-                    // This delegate runs on the UI thread, so getListTarifSaison is called there
-                    // and DoWork returns once it is queued.
+                    // getListTarifSaison is called here on the worker; only the binding is queued
+                    // to the UI thread.
+                    var tarifs = srvService.getListTarifSaison();
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, (SendOrPostCallback)delegate(object state)
                     {
-                        dg_tarifSaison.DataContext = srvService.getListTarifSaison();
+                        dg_tarifSaison.DataContext = tarifs;
                     }, null);
 
                 };
@@ -113,10 +116,11 @@ namespace Hotel.WPF.ui.TarifSaison
                 worker.RunWorkerCompleted += delegate(object s, RunWorkerCompletedEventArgs args)
                 {
                     // Queued at Normal after the grid load posted from DoWork, so the indicator
-                    // clears only after the list is set.
+                    // clears only after the list is set; a failed load is shown.
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, (SendOrPostCallback)delegate(object state)
                     {
                         this.busyTool.IsBusy = false;
+                        if (args.Error != null) MessageBox.Show(args.Error.Message, "Tarif Saison", MessageBoxButton.OK, MessageBoxImage.Hand);
                     }, null);
 
                 };
@@ -149,9 +153,10 @@ namespace Hotel.WPF.ui.TarifSaison
                     srvService = new HotelClient();
                     writeToBusyTool("Chargement des tarifs de saision en cours...");
 
+                    var tarifs = srvService.getListTarifSaison();
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, (SendOrPostCallback)delegate(object state)
                     {
-                        dg_tarifSaison.DataContext = srvService.getListTarifSaison();
+                        dg_tarifSaison.DataContext = tarifs;
                     }, null);
 
                 };
@@ -166,6 +171,7 @@ namespace Hotel.WPF.ui.TarifSaison
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, (SendOrPostCallback)delegate(object state)
                     {
                         this.busyTool.IsBusy = false;
+                        if (args.Error != null) MessageBox.Show(args.Error.Message, "", MessageBoxButton.OK, MessageBoxImage.Hand);
                     }, null);
 
                 };

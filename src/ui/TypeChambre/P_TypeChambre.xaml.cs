@@ -59,9 +59,10 @@ namespace Hotel.WPF.ui.TypeChambre
                     else rt.fumeur = false;
                 }
 
-                if (srvService.State == CommunicationState.Closed || srvService.State == CommunicationState.Closing)
+                if (srvService.State == CommunicationState.Closed || srvService.State == CommunicationState.Closing || srvService.State == CommunicationState.Faulted)
                 {
-                    srvService.Open();
+                    srvService.Abort();
+                    srvService = new HotelClient();
                 }
                 int resultat = srvService.AddRefTypeChambres(rt);
                 if (resultat > 0)
@@ -96,24 +97,30 @@ namespace Hotel.WPF.ui.TypeChambre
                 bg.DoWork += delegate
                 {
                     writeToBusyTool("Chargement des chambre en cours...");
-                    if (srvService.State == CommunicationState.Closed || srvService.State == CommunicationState.Closing)
+                    if (srvService.State == CommunicationState.Closed || srvService.State == CommunicationState.Closing || srvService.State == CommunicationState.Faulted)
                     {
                         writeToBusyTool("Connection au serveur...");
-                        srvService.Open();
+                        srvService.Abort();
+                        srvService = new HotelClient();
                     }
 
-                    // The grid is set on the UI thread, where the fetch is also made.
+                    // The list is fetched on the worker; the grid is set on the UI thread.
+                    var types = srvService.getListRefTypeChambres();
                     Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
                     {
 
-                        dg_typeChambre.DataContext = srvService.getListRefTypeChambres();
+                        dg_typeChambre.DataContext = types;
                     }), null);
 
                 };
                 bg.ProgressChanged += delegate(object s, ProgressChangedEventArgs args) { writeToBusyTool(""); };
-                // This post is queued after the grid fetch, so the overlay clears once the list is
-                // bound.
-                bg.RunWorkerCompleted += delegate { this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate { busyTool.IsBusy = false; }), null); };
+                // This post is queued after the grid binding, so the overlay clears once the list
+                // is bound; a failed load is shown.
+                bg.RunWorkerCompleted += delegate(object s, RunWorkerCompletedEventArgs args) { this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
+                {
+                    busyTool.IsBusy = false;
+                    if (args.Error != null) MessageBox.Show(args.Error.Message, "Type Chambre", MessageBoxButton.OK, MessageBoxImage.Error);
+                }), null); };
                 bg.RunWorkerAsync();
             }
             catch (Exception BC)
@@ -158,17 +165,22 @@ namespace Hotel.WPF.ui.TypeChambre
                     // having run.
                     srvService = new HotelClient();
                     writeToBusyTool("Chargement des types de chambre...");
+                    var types = srvService.getListRefTypeChambres();
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Normal,
                         new SendOrPostCallback(delegate
                         {
-                            dg_typeChambre.DataContext = srvService.getListRefTypeChambres();
+                            dg_typeChambre.DataContext = types;
                         }), null);
                 };
                 bg.ProgressChanged += delegate(object s, ProgressChangedEventArgs args) { writeToBusyTool(""); };
-                bg.RunWorkerCompleted += delegate
+                bg.RunWorkerCompleted += delegate(object s, RunWorkerCompletedEventArgs args)
                 {
 
-                    this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate { busyTool.IsBusy = false; }), null);
+                    this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
+                    {
+                        busyTool.IsBusy = false;
+                        if (args.Error != null) MessageBox.Show(args.Error.Message, "", MessageBoxButton.OK, MessageBoxImage.Error);
+                    }), null);
                 };
                 bg.RunWorkerAsync();
             }
