@@ -23,27 +23,29 @@ namespace Hotel.WPF.ui.Client
             Control control = ValidateFormulaire();
             if (control == null)
             {
-                HotelWCFSurIIS.Clients cli = new HotelWCFSurIIS.Clients();
-                cli.adresse = this.txtAdresse.Text;
-                // The form check only guarantees non-empty text here.
-                cli.Age = int.Parse(this.txtAge.Text);
-                cli.DateNaiss = this.dpkDateNaissance.SelectedDate;
-                cli.email = this.txtEmail.Text;
-                // IsChecked is bool?. It is false unless "Oui" is chosen, since "Non" starts
-                // checked.
-                cli.Fumeur = this.rbFumeurYes.IsChecked;
-                cli.Nom = this.txtNom.Text;
-                cli.Prenom = txtPrenom.Text;
-                cli.telephone_Bureau = txtTelBureau.Text;
-                cli.telephone_fixe = txtTelFixe.Text;
-                cli.telephone_mobile = txtTelMobile.Text;
-                cli.titre = txtTitre.Text;
-                cli.ville = txtVille.Text;
                 try {
+                    HotelWCFSurIIS.Clients cli = new HotelWCFSurIIS.Clients();
+                    cli.adresse = this.txtAdresse.Text;
+                    // The form check only guarantees non-empty text here, so a non-numeric age
+                    // ends in the catch below.
+                    cli.Age = int.Parse(this.txtAge.Text);
+                    cli.DateNaiss = this.dpkDateNaissance.SelectedDate;
+                    cli.email = this.txtEmail.Text;
+                    // IsChecked is bool?. It is false unless "Oui" is chosen, since "Non" starts
+                    // checked.
+                    cli.Fumeur = this.rbFumeurYes.IsChecked;
+                    cli.Nom = this.txtNom.Text;
+                    cli.Prenom = txtPrenom.Text;
+                    cli.telephone_Bureau = txtTelBureau.Text;
+                    cli.telephone_fixe = txtTelFixe.Text;
+                    cli.telephone_mobile = txtTelMobile.Text;
+                    cli.titre = txtTitre.Text;
+                    cli.ville = txtVille.Text;
                     srvService = new HotelWCFSurIIS.HotelClient();
                     // Keeps the key returned by the service, so the reservation page gets the
                     // saved guest with its ID.
                     cli.ID = srvService.AddClients(cli);
+                    srvService.Close();
                     MessageBox.Show("Enregistrement avec succès !", "Qualatro", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                     //naviguer  ecran suivant
                     W_Hotel.pageEncours = new Reservations.P_Reservation(cli);
@@ -80,7 +82,13 @@ namespace Hotel.WPF.ui.Client
         private void dpkDateNaissance_SelectedDateChanged(object sender, SelectionChangedEventArgs e)
         {
             if (dpkDateNaissance.SelectedDate.HasValue)
-                txtAge.Text = (DateTime.Now.Year - dpkDateNaissance.SelectedDate.Value.Year).ToString();
+            {
+                DateTime naissance = dpkDateNaissance.SelectedDate.Value;
+                int age = DateTime.Now.Year - naissance.Year;
+                // One year less while this year's birthday is still to come.
+                if (DateTime.Today < naissance.AddYears(age)) age--;
+                txtAge.Text = age.ToString();
+            }
         }
         private void loadListePays()
         {
@@ -96,10 +104,11 @@ namespace Hotel.WPF.ui.Client
                     this.writeToBusyTool("Chargement de la liste des pays en cours...");
                     srvService = new HotelWCFSurIIS.HotelClient();
                     srvService.Open();
+                    // getListPays is called here on the worker; only the binding runs on the UI thread.
+                    var pays = srvService.getListPays();
                     this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, new System.Threading.SendOrPostCallback(delegate {
-                        // This delegate runs on the UI thread, so getListPays is called there too.
                         // The DataContext feeds the ComboBox's ItemsSource="{Binding}".
-                        cboPays.DataContext = srvService.getListPays();
+                        cboPays.DataContext = pays;
                         // Indiquer le chemin pour l'element a binder dans mon combobox
                         cboPays.SelectedValuePath = "ID";
                         cboPays.DisplayMemberPath = "Nom_Pays";
@@ -107,7 +116,16 @@ namespace Hotel.WPF.ui.Client
                 });
                 backWorker.ProgressChanged += new ProgressChangedEventHandler((s, args) => this.writeToBusyTool(""));
                 backWorker.RunWorkerCompleted +=
-                    new RunWorkerCompletedEventHandler((s, args) => this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, new System.Threading.SendOrPostCallback(delegate { busyTool.IsBusy = false;srvService.Close(); }), null));
+                    new RunWorkerCompletedEventHandler((s, args) => this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, new System.Threading.SendOrPostCallback(delegate {
+                        busyTool.IsBusy = false;
+                        // A failed load is shown and its client, if any, aborted; else it is closed.
+                        if (args.Error != null)
+                        {
+                            MessageBox.Show(args.Error.Message, "Liste pays", MessageBoxButton.OK, MessageBoxImage.Error);
+                            if (srvService != null) srvService.Abort();
+                        }
+                        else srvService.Close();
+                    }), null));
                 backWorker.RunWorkerAsync();
             }
             catch(Exception ex) {

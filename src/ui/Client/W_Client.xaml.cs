@@ -7,8 +7,8 @@ namespace Hotel.WPF.ui.Client
     public partial class W_Client : System.Windows.Window
     {
         /// <summary>
-        /// Assigned only by the country-list worker in loadListePays. btnValider_Click uses it to
-        /// save, so it is null until that worker has run.
+        /// Assigned by the country-list worker in loadListePays, which closes it once the list is
+        /// loaded, and by btnValider_Click, which takes a new one for each save.
         /// </summary>
         private HotelWCFSurIIS.HotelClient srvService;
         #region Constructeur W_Client
@@ -29,29 +29,32 @@ namespace Hotel.WPF.ui.Client
 
                 //ajout des atributs dans l'object "_client"  recuper de la base associaative
                 HotelWCFSurIIS.Clients _client = new HotelWCFSurIIS.Clients();
-                _client.adresse = txtAdresse.Text;
-                // ValidateFormulaire only checks that Age is not empty. The text must also parse
-                // as an int, and this line is outside the try below.
-                _client.Age = int.Parse(txtAge.Text);
-                _client.DateNaiss = dpkDateNaissance.SelectedDate;
-                _client.email = txtEmail.Text;
-                // IsChecked is a bool?. "Non" starts checked, so this is false unless "Oui" is
-                // chosen.
-                _client.Fumeur = rbFumeurYes.IsChecked;
-                _client.Nom = txtNom.Text;
-                _client.Prenom = txtPrenom.Text;
-                _client.telephone_Bureau = txtTelBureau.Text;
-                _client.telephone_fixe = txtTelFixe.Text;
-                _client.telephone_mobile = txtTelMobile.Text;
-                _client.titre = txtTitre.Text;
-                _client.ville = txtVille.Text;
                 //Recuperation de l'ID client afin de s'assurer de sa validation
                 try
                 {
+                    _client.adresse = txtAdresse.Text;
+                    // ValidateFormulaire only checks that Age is not empty. The text must also
+                    // parse as an int, else the catch below shows the error.
+                    _client.Age = int.Parse(txtAge.Text);
+                    _client.DateNaiss = dpkDateNaissance.SelectedDate;
+                    _client.email = txtEmail.Text;
+                    // IsChecked is a bool?. "Non" starts checked, so this is false unless "Oui" is
+                    // chosen.
+                    _client.Fumeur = rbFumeurYes.IsChecked;
+                    _client.Nom = txtNom.Text;
+                    _client.Prenom = txtPrenom.Text;
+                    _client.telephone_Bureau = txtTelBureau.Text;
+                    _client.telephone_fixe = txtTelFixe.Text;
+                    _client.telephone_mobile = txtTelMobile.Text;
+                    _client.titre = txtTitre.Text;
+                    _client.ville = txtVille.Text;
 
-                    // The ID the service returns is stored on _client, so the booking page
-                    // receives the saved record with its key.
+                    // The client that loaded the countries is closed by then, so the save takes a
+                    // new one. The ID the service returns is stored on _client, so the booking
+                    // page receives the saved record with its key.
+                    srvService = new HotelWCFSurIIS.HotelClient();
                     _client.ID = srvService.AddClients(_client);
+                    srvService.Close();
                     System.Windows.MessageBox.Show("Enregistrement avec réussit !", "Qualatro", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Asterisk);
 
                 }
@@ -108,10 +111,15 @@ namespace Hotel.WPF.ui.Client
         //recuperation de l'age apartir de la date de naissance du client
         private void dpkDateNaissance_SelectedDateChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
         {
-            // Age is the difference of years only. Born 15 Dec 1990 and entered on 1 Mar 2020,
-            // this gives 30. Clearing the date leaves the old age in place.
+            // Age in whole years: born 15 Dec 1990 and entered on 1 Mar 2020, this gives 29.
+            // Clearing the date leaves the old age in place.
             if (dpkDateNaissance.SelectedDate.HasValue)
-                txtAge.Text = (DateTime.Now.Year - dpkDateNaissance.SelectedDate.Value.Year).ToString();
+            {
+                DateTime naissance = dpkDateNaissance.SelectedDate.Value;
+                int age = DateTime.Now.Year - naissance.Year;
+                if (DateTime.Today < naissance.AddYears(age)) age--;
+                txtAge.Text = age.ToString();
+            }
         }
 
         private void Window_Loaded(object sender, System.Windows.RoutedEventArgs e)
@@ -144,20 +152,27 @@ namespace Hotel.WPF.ui.Client
                     //je recupere la liste des Pays
                     srvService = new HotelWCFSurIIS.HotelClient();
                     srvService.Open();
-                    // The proxy is opened on the worker, but getListPays is called inside this
-                    // callback on the UI thread.
+                    // The proxy is opened and getListPays called on the worker; only the binding
+                    // runs in this callback on the UI thread.
+                    var pays = srvService.getListPays();
                     this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, new System.Threading.SendOrPostCallback((c) =>
                     {
-                        cboPays.DataContext = srvService.getListPays();
+                        cboPays.DataContext = pays;
                     }), null);
                 });
                 _worker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler((s, args) => writeToBusyTool(""));
                 // Both callbacks use Normal priority. The list callback was queued during DoWork,
-                // so it runs before Close here.
+                // so it runs before Close here. A failed load is shown and its client, if any,
+                // aborted.
                 _worker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler((s, args) => this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, new System.Threading.SendOrPostCallback((c) =>
                 {
                     busyTool.IsBusy = false;
-                    srvService.Close();
+                    if (args.Error != null)
+                    {
+                        System.Windows.MessageBox.Show(args.Error.Message, "Liste pays", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Error);
+                        if (srvService != null) srvService.Abort();
+                    }
+                    else srvService.Close();
                 }), null));
                 // An exception thrown inside DoWork reaches RunWorkerCompleted as args.Error, not
                 // the catch below.

@@ -11,7 +11,7 @@ namespace Hotel.WPF.ui.Facturation
     public partial class P_TypeItemFacture : Page
     {
         /// <summary>
-        /// Replaced by a freshly opened client on every add and every list load.
+        /// Replaced by a freshly opened client on every add, and closed once the add is made.
         /// </summary>
         private HotelClient srvService;
         private Type_Item_Facture itemFacture;
@@ -43,6 +43,7 @@ namespace Hotel.WPF.ui.Facturation
                 srvService = new HotelClient();
                 srvService.Open();
                 int resultat = srvService.AddTypeItemFacture(item);
+                srvService.Close();
                 if (resultat > 0)
                 {
                     MessageBox.Show("L'element [" + item.Nom_Type_Item_Facture + "] est bien ajouté", "Ajout Item Facture", MessageBoxButton.OK, MessageBoxImage.Information);
@@ -68,19 +69,25 @@ namespace Hotel.WPF.ui.Facturation
                 worker.DoWork += (s, args) =>
                 {
                     writeToBusyTool("Chargement des elements de faturation en cours...");
-                    srvService = new HotelClient();
-                    srvService.Open();
+                    // The list is fetched here on the worker with its own client, closed once done;
+                    // only the binding runs on the UI thread.
+                    HotelClient client = new HotelClient();
+                    client.Open();
+                    Item_Facture[] items = client.getListItemFacture();
+                    client.Close();
                     this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
                     {
-                        // The service call sits inside the dispatcher delegate, so it runs on the
-                        // UI thread, not on the worker.
-                        dg_TypeItemFacture.DataContext = srvService.getListItemFacture();
+                        dg_TypeItemFacture.DataContext = items;
                     }), null);
                 };
                 worker.ProgressChanged += (s, args) => writeToBusyTool("");
-                worker.RunWorkerCompleted += (s, args) => this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate { busyTool.IsBusy = false; }), null);
+                worker.RunWorkerCompleted += (s, args) => this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new SendOrPostCallback(delegate
+                {
+                    busyTool.IsBusy = false;
+                    if (args.Error != null) MessageBox.Show(args.Error.Message, "Item Facture", MessageBoxButton.OK, MessageBoxImage.Error);
+                }), null);
                 // Exceptions from DoWork never reach the catch below. BackgroundWorker hands them
-                // to RunWorkerCompleted, which only clears the busy flag.
+                // to RunWorkerCompleted, which clears the busy flag and shows them.
                 worker.RunWorkerAsync();
             }
             catch (Exception ex)
