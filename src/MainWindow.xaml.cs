@@ -1,4 +1,4 @@
-﻿using Hotel.WPF.ui.Parametrage;
+using Hotel.WPF.ui.Parametrage;
 using System;
 using System.Threading;
 using System.Windows;

@@ -122,8 +122,8 @@ namespace Hotel.WPF.ui.ChaineHotel
                     string question = "Voulez-vous réellement supprimer la chaîne d'hotel [" + chaine.Nom_Chzine_Hotel + "]?";
                     if (MessageBox.Show(question, "Suppression", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
                     {
-                        // Reuses the client left by an add or delete while it is still open, else
-                        // takes a new one and opens it.
+                        // Takes a new client unless the current one is still open, since the add
+                        // and delete handlers close theirs; then opens it.
                         if (srvService == null || srvService.State != CommunicationState.Opened)
                         {
                             srvService = new HotelClient();
