@@ -42,9 +42,9 @@ namespace Hotel.WPF
                     wrapPanel1.Children.Add(cControl);
                 }
             }
-            catch (Exception el)
+            catch (Exception ex)
             {
-                System.Windows.MessageBox.Show(el.Message);
+                System.Windows.MessageBox.Show(ex.Message);
             }
         }
     }

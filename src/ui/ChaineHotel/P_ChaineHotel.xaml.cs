@@ -31,11 +31,11 @@ namespace Hotel.WPF.ui.ChaineHotel
                 ch.Nom_Chzine_Hotel = tb_NomChaineHotel.Text.Trim();
                 srvService = new HotelClient();
                 srvService.Open();
-                int c = srvService.AddChaineHotels(ch);
+                int resultat = srvService.AddChaineHotels(ch);
                 srvService.Close();
                 // Any positive count from the service counts as success; zero or less shows the
                 // error box without reloading.
-                if (c > 0)
+                if (resultat > 0)
                 {
                     MessageBox.Show("La chaine d'hotel [" + ch.Nom_Chzine_Hotel + "] est bien ajoutée", "Ajout Chaine Hotel", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                     loadListeChaineHotel();
@@ -45,9 +45,9 @@ namespace Hotel.WPF.ui.ChaineHotel
                     MessageBox.Show("Erreur d'ajout de la chaine d'hotel [" + ch.Nom_Chzine_Hotel + "]", "Ajout Chaine Hotel", MessageBoxButton.OK, MessageBoxImage.Hand);
                 }
             }
-            catch (Exception f)
+            catch (Exception ex)
             {
-                MessageBox.Show(f.Message, "Ajout Chaine Hotel", MessageBoxButton.OK, MessageBoxImage.Hand);
+                MessageBox.Show(ex.Message, "Ajout Chaine Hotel", MessageBoxButton.OK, MessageBoxImage.Hand);
             }
         }
 
@@ -88,9 +88,9 @@ namespace Hotel.WPF.ui.ChaineHotel
                 }), null);
                 worker.RunWorkerAsync();
             }
-            catch (Exception g)
+            catch (Exception ex)
             {
-                MessageBox.Show(g.Message, "Chaine d'hotel", MessageBoxButton.OK, MessageBoxImage.Hand);
+                MessageBox.Show(ex.Message, "Chaine d'hotel", MessageBoxButton.OK, MessageBoxImage.Hand);
             }
         }
 
@@ -146,9 +146,9 @@ namespace Hotel.WPF.ui.ChaineHotel
                     }
                 }
             }
-            catch (Exception s)
+            catch (Exception ex)
             {
-                MessageBox.Show(s.Message, "Erreur", MessageBoxButton.OK, MessageBoxImage.Hand);
+                MessageBox.Show(ex.Message, "Erreur", MessageBoxButton.OK, MessageBoxImage.Hand);
             }
         }
 
@@ -159,9 +159,9 @@ namespace Hotel.WPF.ui.ChaineHotel
                 MenuItem item = (MenuItem)sender;
                 Chaine_Hotels chaine = item.DataContext as Chaine_Hotels;
             }
-            catch (Exception h)
+            catch (Exception ex)
             {
-                MessageBox.Show(h.Message, "Erreur", MessageBoxButton.OK, MessageBoxImage.Hand);
+                MessageBox.Show(ex.Message, "Erreur", MessageBoxButton.OK, MessageBoxImage.Hand);
             }
         }
 
@@ -180,9 +180,9 @@ namespace Hotel.WPF.ui.ChaineHotel
                     srvService.Close();
                 }
             }
-            catch (Exception h)
+            catch (Exception ex)
             {
-                MessageBox.Show(h.Message, "Erreur", MessageBoxButton.OK, MessageBoxImage.Hand);
+                MessageBox.Show(ex.Message, "Erreur", MessageBoxButton.OK, MessageBoxImage.Hand);
             }
         }
 
@@ -228,9 +228,9 @@ namespace Hotel.WPF.ui.ChaineHotel
                     }
                 }
             }
-            catch (Exception h)
+            catch (Exception ex)
             {
-                MessageBox.Show(h.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 

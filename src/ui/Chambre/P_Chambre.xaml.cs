@@ -40,9 +40,9 @@ namespace Hotel.WPF.ui.Chambre
             {
                 this._chambre = chambre;
             }
-            catch (Exception BC)
+            catch (Exception ex)
             {
-                MessageBox.Show(BC.Message);
+                MessageBox.Show(ex.Message);
             }
         }
         private void bt_ajoutChambre_Click(object sender, RoutedEventArgs e)
@@ -83,9 +83,9 @@ namespace Hotel.WPF.ui.Chambre
 
 
             }
-            catch (Exception BC)
+            catch (Exception ex)
             {
-                MessageBox.Show(BC.Message, "Ajout Chambre", MessageBoxButton.OK, MessageBoxImage.Error);
+                MessageBox.Show(ex.Message, "Ajout Chambre", MessageBoxButton.OK, MessageBoxImage.Error);
 
             }
         }
@@ -127,9 +127,9 @@ namespace Hotel.WPF.ui.Chambre
                 }), null); };
                 bg.RunWorkerAsync();
             }
-            catch (Exception BC)
+            catch (Exception ex)
             {
-                MessageBox.Show(BC.Message, "Chambre", MessageBoxButton.OK, MessageBoxImage.Error);
+                MessageBox.Show(ex.Message, "Chambre", MessageBoxButton.OK, MessageBoxImage.Error);
 
             }
         }
@@ -152,9 +152,9 @@ namespace Hotel.WPF.ui.Chambre
                 
                 bt_ajoutChambre.Visibility = Visibility.Hidden;
             }
-            catch (Exception BC)
+            catch (Exception ex)
             {
-                MessageBox.Show(BC.Message, "initInfoChambre");
+                MessageBox.Show(ex.Message, "initInfoChambre");
             }
         }
         /// <summary>
@@ -241,9 +241,9 @@ namespace Hotel.WPF.ui.Chambre
                 };
                 bg.RunWorkerAsync();
             }
-            catch (Exception BC)
+            catch (Exception ex)
             {
-                MessageBox.Show(BC.Message, "", MessageBoxButton.OK, MessageBoxImage.Error);
+                MessageBox.Show(ex.Message, "", MessageBoxButton.OK, MessageBoxImage.Error);
 
             }
         }

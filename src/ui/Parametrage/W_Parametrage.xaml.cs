@@ -193,10 +193,10 @@ namespace Hotel.WPF.ui.Parametrage
                 });
 
                  //Creating our BackGround Task. And specify what occurs when it finishes.
-                 BackgroundWorker mkArborescence = new BackgroundWorker() { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
+                 BackgroundWorker worker = new BackgroundWorker() { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
                  // An exception thrown in DoWork is not caught by the surrounding try;
                  // BackgroundWorker passes it to RunWorkerCompleted in args.Error.
-                 mkArborescence.DoWork += delegate(object s, DoWorkEventArgs args)
+                 worker.DoWork += delegate(object s, DoWorkEventArgs args)
                  {
                      this.writeToBusyTool("Chargement des caractéristiques d'hotel...");
                      //DC
@@ -217,12 +217,12 @@ namespace Hotel.WPF.ui.Parametrage
                      //Fin DC
                  };
                  //This event is fired when we call ReportProgress on our background worker.
-                 mkArborescence.ProgressChanged += delegate(object s, ProgressChangedEventArgs args)
+                 worker.ProgressChanged += delegate(object s, ProgressChangedEventArgs args)
                  {
                      writeToBusyTool("");
                  };
                  //This event is fired after the background worker completes its work.
-                 mkArborescence.RunWorkerCompleted += delegate(object s, RunWorkerCompletedEventArgs args)
+                 worker.RunWorkerCompleted += delegate(object s, RunWorkerCompletedEventArgs args)
                  {
                      // RunWorkerCompleted is raised on the UI thread that started the worker, and
                      // this Normal-priority post queues behind the earlier DataContext delegate,
@@ -233,9 +233,9 @@ namespace Hotel.WPF.ui.Parametrage
                          if (args.Error != null) MessageBox.Show(args.Error.Message, "Caractéristique Hotel", MessageBoxButton.OK, MessageBoxImage.Error);
                      }), null);
                  };
-                 //Once we call this, everything we put into mkArborescence DoWork 
+                 //Once we call this, everything we put into worker DoWork 
                  //and ReportProgress event handler, will execute.
-                 mkArborescence.RunWorkerAsync();
+                 worker.RunWorkerAsync();
              }
             catch (Exception ex)
             {

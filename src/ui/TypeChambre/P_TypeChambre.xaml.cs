@@ -80,9 +80,9 @@ namespace Hotel.WPF.ui.TypeChambre
 
 
             }
-            catch (Exception BC)
+            catch (Exception ex)
             {
-                MessageBox.Show(BC.Message, "Ajout Type Chambre", MessageBoxButton.OK, MessageBoxImage.Error);
+                MessageBox.Show(ex.Message, "Ajout Type Chambre", MessageBoxButton.OK, MessageBoxImage.Error);
 
             }
         }
@@ -123,9 +123,9 @@ namespace Hotel.WPF.ui.TypeChambre
                 }), null); };
                 bg.RunWorkerAsync();
             }
-            catch (Exception BC)
+            catch (Exception ex)
             {
-                MessageBox.Show(BC.Message, "Type Chambre", MessageBoxButton.OK, MessageBoxImage.Error);
+                MessageBox.Show(ex.Message, "Type Chambre", MessageBoxButton.OK, MessageBoxImage.Error);
 
             }
         }
@@ -140,9 +140,9 @@ namespace Hotel.WPF.ui.TypeChambre
                 // Index -1 clears the combo, so the next save skips fumeur.
                 cb_fumeur.SelectedIndex = -1;
             }
-            catch (Exception BC)
+            catch (Exception ex)
             {
-                MessageBox.Show(BC.Message, "Type chambre");
+                MessageBox.Show(ex.Message, "Type chambre");
             }
         }
         private void writeToBusyTool(string message)
@@ -184,9 +184,9 @@ namespace Hotel.WPF.ui.TypeChambre
                 };
                 bg.RunWorkerAsync();
             }
-            catch (Exception BC)
+            catch (Exception ex)
             {
-                MessageBox.Show(BC.Message, "", MessageBoxButton.OK, MessageBoxImage.Error);
+                MessageBox.Show(ex.Message, "", MessageBoxButton.OK, MessageBoxImage.Error);
 
             }
         }
