@@ -146,8 +146,8 @@ namespace Hotel.WPF.ui.Client
 
         private void Page_Loaded(object sender, RoutedEventArgs e)
         {
-            ((FrameworkElement)busyTool).Width = SystemParameters.WorkArea.Width;
-            ((FrameworkElement)busyTool).Height = SystemParameters.WorkArea.Height;
+            busyTool.Width = SystemParameters.WorkArea.Width;
+            busyTool.Height = SystemParameters.WorkArea.Height;
             loadListePays();
         }
 

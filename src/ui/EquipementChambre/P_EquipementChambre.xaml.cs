@@ -27,7 +27,6 @@ namespace Hotel.WPF.ui.EquipementChambre
         /// ends in the catch below.
         /// </summary>
         HotelClient srvService = null;
-        Liste_Equipements _eqChambre = null;
 
         public P_EquipementChambre()
         {

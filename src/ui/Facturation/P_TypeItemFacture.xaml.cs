@@ -14,7 +14,6 @@ namespace Hotel.WPF.ui.Facturation
         /// Replaced by a freshly opened client on every add, and closed once the add is made.
         /// </summary>
         private HotelClient srvService;
-        private Type_Item_Facture itemFacture;
 
         public P_TypeItemFacture()
         {

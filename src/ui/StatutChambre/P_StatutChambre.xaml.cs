@@ -27,7 +27,6 @@ namespace Hotel.WPF.ui.StatutChambre
         /// ends in the catch below.
         /// </summary>
         HotelClient srvService = null;
-        Ref_Statut_Chambres _statutCh = null;
 
         public P_StatutChambre()
         {

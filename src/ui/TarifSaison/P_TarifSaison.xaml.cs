@@ -18,7 +18,6 @@ namespace Hotel.WPF.ui.TarifSaison
         /// loadListeTarifSaison hit null and fall into their catch blocks.
         /// </summary>
         HotelClient srvService;
-        Tarif_Saisons _tarifSaison;
         public P_TarifSaison()
         {
             InitializeComponent();

@@ -16,7 +16,6 @@ namespace Hotel.WPF.ui.TypeChambre
     public partial class P_TypeChambre : Page
     {
         private HotelClient srvService;
-        private Ref_Type_Chambres _typeChambre;
         public P_TypeChambre()
         {
             InitializeComponent();
